@@ -17,11 +17,10 @@ public static class SaveSystem
         string path = Path.Combine(Application.dataPath, "..") + "/" + FileName + fileType;
         FileStream stream = new FileStream(path, FileMode.Create);
 
-        Data data_new = new Data(data._textData);
         BinaryWriter writer = new BinaryWriter(stream);
         // BinaryWriter stores a length prefix before the string, so the file is only readable
         // through ReadString, not as plain text.
-        writer.Write(data_new._textData ?? string.Empty);
+        writer.Write(data._textData ?? string.Empty);
 
         writer.Close();
     }
