@@ -7,7 +7,7 @@ public static class SaveSystem
     {
         // Prefixes a dot when missing, so "txt" and ".txt" both give ".txt"; an empty type becomes
         // just ".".
-        if (fileType.Length == 0 || fileType.ToCharArray()[0] != '.')
+        if (fileType.Length == 0 || fileType[0] != '.')
         {
             fileType = '.' + fileType;
             Debug.Log(fileType);
@@ -28,7 +28,7 @@ public static class SaveSystem
     public static Data LoadText(string FileName, string fileType)
     {
         // Same dot rule as SaveText, so load paths match saved ones.
-        if (fileType.Length == 0 || fileType.ToCharArray()[0] != '.')
+        if (fileType.Length == 0 || fileType[0] != '.')
         {
             fileType = '.' + fileType;
         }
